@@ -6,6 +6,8 @@ public class ChartboostDD : MonoBehaviour
     // Use this for initialization
     void Start()
     {
+        Chartboost.didDismissInterstitial += didDismissInterstitial;
+        Chartboost.didFailToLoadInterstitial += didFailToLoadInterstitial;
         Chartboost.cacheInterstitial(CBLocation.HomeScreen);
  
     }

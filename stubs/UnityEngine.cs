@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine.
+namespace UnityEngine;
+
+public class MonoBehaviour { }
+
+public static class Debug
+{
+    public static void Log(object message) => System.Console.WriteLine(message);
+}
